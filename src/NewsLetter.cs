@@ -31,6 +31,7 @@ public class NewsLetter : Grass
     [PreserveCase]
     public static void Init(WpOptions opts)
     {
+        RuntimeHelpers.RunClassConstructor(typeof(Grass).TypeHandle);
         // Keyed by the full type name, so calling Init again does not add the styles twice.
         Css.AddStyleOnce(typeof(NewsLetter).FullName, ClassCss);
 		// This id must match the #EditWrapper selector in ClassCss.
